@@ -84,10 +84,14 @@ namespace HUDupdater
             set { Config.InstallAsVpk = value; }
         }
         [XmlArray("Crosshairs"), XmlArrayItem("Crosshair", typeof(Crosshair))]
-        public List<Crosshair> Crosshairs = new List<Crosshair>();
+        public List<Crosshair> Crosshairs
+        {
+            get { return Config.Crosshairs; }
+            set { Config.Crosshairs = value; }
+        }
 
         [XmlElement("Overrides")]
-        public Overrides Overrides;
+        public Overrides Overrides = new Overrides();
     }
 
     public class Crosshair
@@ -288,5 +292,50 @@ namespace HUDupdater
         public static HitMarker HitMarker = new HitMarker();
         public static UberColors UberColors = new UberColors();
         public static DamageText DamageText = new DamageText();
+
+        // Where config.xml is kept: AppData\eve Updater, or the program's own folder when DontUseAppData is set
+        public static string AppDataFolder = SettingsFolder;
+        public static string ProgramFolder = Path.GetDirectoryName(Application.ExecutablePath);
+        private const string ConfigFileName = "config.xml";
+
+        public static void Load()
+        {
+            var file = Path.Combine(ProgramFolder, ConfigFileName);
+            if (!File.Exists(file))
+            {
+                file = Path.Combine(AppDataFolder, ConfigFileName);
+            }
+
+            try
+            {
+                using (var reader = XmlReader.Create(file, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
+                {
+                    Crosshairs = new List<Crosshair>();
+                    new XmlSerializer(typeof(ConfigTmp)).Deserialize(reader);
+                }
+            }
+            catch
+            {
+                // a missing or broken file leaves the defaults
+            }
+
+            SettingsFolder = DontUseAppData ? ProgramFolder : AppDataFolder;
+        }
+
+        public static void Save()
+        {
+            SettingsFolder = DontUseAppData ? ProgramFolder : AppDataFolder;
+            Directory.CreateDirectory(SettingsFolder);
+            using (var writer = new StreamWriter(Path.Combine(SettingsFolder, ConfigFileName)))
+            {
+                new XmlSerializer(typeof(ConfigTmp)).Serialize(writer, new ConfigTmp());
+            }
+
+            var otherCopy = Path.Combine(DontUseAppData ? AppDataFolder : ProgramFolder, ConfigFileName);
+            if (File.Exists(otherCopy))
+            {
+                File.Delete(otherCopy);
+            }
+        }
     }
 }

@@ -67,14 +67,19 @@ namespace HUDupdater
                 var hudRegex = new Regex(@"e.v.e HUD v\d\.\d{2}\.\w*", RegexOptions.IgnoreCase);
                 var updRegex = new Regex(@"HUD Updater v\d\.\d{1}\.\w*", RegexOptions.IgnoreCase);
 
-                Config.CurrentHudVersion = Regex.Match(_onlineHudFileName, @"\d\.\d*(?=\.)").Value;
-                Config.CurrentUpdVersion = Regex.Match(_onlineUpdFileName, @"\d\.\d*(?=\.)").Value;
+                Config.CurrentHudVersion = GetVersionFromName(_onlineHudFileName);
+                Config.CurrentUpdVersion = GetVersionFromName(_onlineUpdFileName);
 
             }
             catch
             {
                 // ignore
             }
+        }
+
+        public static string GetVersionFromName(string fileName)
+        {
+            return Regex.Match(fileName, @"\d\.\d*(?=\.)").Value;
         }
 
         public static string GetVersionFileIn(string path)

@@ -118,8 +118,10 @@ namespace HUDupdater.Tests
                 var box = new FixNumericUpDown { Maximum = 200, Value = 77 };
                 form.Controls.Add(box);
                 form.Show();
+                Application.DoEvents();
                 box.Text = "55";
-                Assert.Equal(55, box.Value);
+                box.Text = "56";
+                Assert.Equal(56, box.Value);
             }
         }
 

@@ -36,7 +36,6 @@ namespace HUDupdater
 
             WriteHudLayout();
             CopyFolder(Path.Combine(Config.SettingsFolder, "Custom overrides"), Config.HudInstallFolder);
-            File.WriteAllText(Checker.GetVersionFileIn(Config.HudInstallFolder), Checker.GetVersionFromName(Path.GetFileName(archive)));
 
             var vpk = Path.Combine(Config.HudCustomFolder, "eve hud.vpk");
             if (File.Exists(vpk))
@@ -47,6 +46,7 @@ namespace HUDupdater
             {
                 PackVpk();
             }
+            File.WriteAllText(Checker.GetVersionFileIn(Config.HudInstallFolder), Checker.GetVersionFromName(Path.GetFileName(archive)));
         }
 
         private static void Backup()
@@ -144,23 +144,15 @@ namespace HUDupdater
             }
         }
 
-        // The game's VPK tool writes "eve hud.vpk" beside the HUD folder; only VersionStatus stays in the folder
+        // The game's VPK tool writes "eve hud.vpk" beside the HUD folder, which is then emptied for VersionStatus alone
         private static void PackVpk()
         {
-            var folder = Config.HudInstallFolder.TrimEnd('\\');
-            using (var vpk = Process.Start(Path.Combine(Config.TfInstallPath, @"bin\vpk.exe"), "\"" + folder + "\""))
+            using (var vpk = Process.Start(Path.Combine(Config.TfInstallPath, @"bin\vpk.exe"), "\"" + Config.HudInstallFolder.TrimEnd('\\') + "\""))
             {
                 vpk.WaitForExit();
             }
-            var versionFile = Checker.GetVersionFileIn(Config.HudInstallFolder);
-            foreach (var file in Directory.GetFiles(folder).Where(f => f != versionFile))
-            {
-                File.Delete(file);
-            }
-            foreach (var directory in Directory.GetDirectories(folder))
-            {
-                Directory.Delete(directory, true);
-            }
+            Directory.Delete(Config.HudInstallFolder, true);
+            Directory.CreateDirectory(Config.HudInstallFolder);
         }
 
         // Puts the .exe from the updater's archive in place of the program; the program itself is set aside as <name>.old

@@ -119,6 +119,7 @@ namespace HUDupdater
                 UseWaitCursor = true;
                 if (download && !String.IsNullOrEmpty(Config.CurrentHudVersion))
                 {
+                    Directory.CreateDirectory(Config.SettingsFolder);
                     checker.Downloader();
                 }
                 if (String.IsNullOrEmpty(Config.HudFileName))
@@ -162,6 +163,7 @@ namespace HUDupdater
         {
             try
             {
+                Directory.CreateDirectory(Config.SettingsFolder);
                 checker.HudDownloader();
                 Installer.ReplaceProgram(Path.Combine(Config.SettingsFolder, Config.UpdFileName), Application.ExecutablePath);
                 Process.Start(Application.ExecutablePath);

@@ -67,9 +67,7 @@ namespace HUDupdater.Tests
         [Fact]
         public void OfflineCheckerReadsTheInstalledVersionAndFindsItsArchive()
         {
-            var tf2 = TestFolder.Make();
-            Directory.CreateDirectory(Path.Combine(tf2, "tf", "custom", "eve hud"));
-            File.WriteAllText(Path.Combine(tf2, "tf", "custom", "eve hud", "VersionStatus"), "3.61\n");
+            var tf2 = TestFolder.MakeTf2WithHud("3.61");
             Config.SettingsFolder = TestFolder.Make();
             File.WriteAllText(Path.Combine(Config.SettingsFolder, "e.v.e HUD v3.61.zip"), String.Empty);
             Config.HudFileName = "e.v.e HUD v3.50.zip";
@@ -85,7 +83,7 @@ namespace HUDupdater.Tests
         }
 
         // Answers the version file for updates.example, as a proxy would, and refuses everything else
-        private static int StartResponder(string versionFile)
+        internal static int StartResponder(string versionFile)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

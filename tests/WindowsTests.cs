@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using HUDupdater;
 using Xunit;
@@ -16,6 +19,78 @@ namespace HUDupdater.Tests
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        // Runs start, then pumps events until done, for 30 s at most; a dialog that opens meanwhile is closed and fails the test
+        private static void RunUntil(Action start, Func<bool> done)
+        {
+            var shown = Application.OpenForms.Cast<Form>().ToList();
+            var dialogs = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Except(shown).ToList())
+                    {
+                        dialogs.Add(dialog.GetType().Name);
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                start();
+                var until = DateTime.Now.AddSeconds(30);
+                while (!done() && dialogs.Count == 0 && DateTime.Now < until)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+            }
+            Assert.Empty(dialogs);
+            Assert.True(done(), "timed out");
+        }
+
+        [Fact]
+        public void StartShowsTheInstalledAndTheNewestHudVersions()
+        {
+            var tf2 = TestFolder.MakeTf2WithHud("3.61");
+            Config.AppDataFolder = TestFolder.Make();
+            Config.ProgramFolder = TestFolder.Make();
+            Config.DontUseAppData = false;
+            Config.TfInstallPath = tf2;
+            Config.DontAskForPath = Config.DisableNotif = true;
+            Config.UpdateHudOnStart = Config.UpdateUpdOnStart = false;
+            Config.Save();
+            Config.TfInstallPath = Config.InstalledVersion = null;
+            Config.DontAskForPath = false;
+            var port = SettingsAndCheckerTests.StartResponder("e.v.e HUD v3.63.zip\nhttp://updates.example/eve_hud/e.v.e%20HUD%20v3.63.zip\n" +
+                "HUD Updater v1.6.zip\nhttp://updates.example/eve_hud/HUD%20Updater%20v1.6.zip\n");
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+
+            using (var window = new MainWindow())
+            {
+                var newest = Find<Label>(window, "CurrentHudVersion_Label");
+                RunUntil(window.Show, () => newest.Text != "checking...");
+                Assert.Equal("v3.61", Find<Label>(window, "InstalledVersion_Label").Text);
+                Assert.Equal("v3.63", newest.Text);
+                Assert.Equal("A new version of the e.v.e HUD is out.", Find<Label>(window, "Status_Label").Text);
+            }
+        }
+
+        [Fact]
+        public void CrosshairsTabListsTheDatabasesResolutionsWithTheScreensOneSelected()
+        {
+            Config.SettingsFolder = TestFolder.Make();
+            File.WriteAllText(Path.Combine(Config.SettingsFolder, "crosshairs.xml"),
+                "<crosshairs version=\"1\"><resolution res=\"1280x720\" /><resolution res=\"1920x1080\">" +
+                "<crosshair name=\"crosshair5\"><xpos>c-20</xpos><ypos>c-20</ypos><wide>40</wide><tall>40</tall></crosshair></resolution></crosshairs>");
+            using (var settings = new SettingsWindow())
+            {
+                settings.Show();
+                var resolutions = Find<ComboBox>(settings, "Resolution_ComboBox");
+                RunUntil(() => Find<TabControl>(settings, "SettingsTabControl").SelectedIndex = 3, () => resolutions.Enabled);
+                Assert.Equal(new[] { "1280x720", "1920x1080" }, resolutions.Items.Cast<string>());
+                Assert.Equal("1920x1080", resolutions.Text);
+            }
         }
 
         [Fact]
@@ -144,6 +219,15 @@ namespace HUDupdater.Tests
             var folder = Path.Combine(Path.GetTempPath(), "hudupdater-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        // A TF2 folder whose installed HUD has the given version
+        public static string MakeTf2WithHud(string version)
+        {
+            var tf2 = Make();
+            Directory.CreateDirectory(Path.Combine(tf2, "tf", "custom", "eve hud"));
+            File.WriteAllText(Path.Combine(tf2, "tf", "custom", "eve hud", "VersionStatus"), version + "\n");
+            return tf2;
         }
     }
 }

@@ -24,13 +24,12 @@ namespace HUDupdater.Tests
         // Runs start, then pumps events until done, for 30 s at most; a dialog that opens meanwhile is closed and fails the test
         private static void RunUntil(Action start, Func<bool> done)
         {
-            var shown = Application.OpenForms.Cast<Form>().ToList();
             var dialogs = new List<string>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (var dialog in Application.OpenForms.Cast<Form>().Except(shown).ToList())
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
                     {
                         dialogs.Add(dialog.GetType().Name);
                         dialog.Close();

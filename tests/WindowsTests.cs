@@ -224,8 +224,8 @@ namespace HUDupdater.Tests
         public static string MakeTf2WithHud(string version)
         {
             var tf2 = Make();
-            Directory.CreateDirectory(Path.Combine(tf2, "tf", "custom", "eve hud"));
-            File.WriteAllText(Path.Combine(tf2, "tf", "custom", "eve hud", "VersionStatus"), version + "\n");
+            var hud = Directory.CreateDirectory(Path.Combine(tf2, "tf", "custom", "eve hud")).FullName;
+            File.WriteAllText(Path.Combine(hud, "VersionStatus"), version + "\n");
             return tf2;
         }
     }

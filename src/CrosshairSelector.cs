@@ -33,7 +33,7 @@ namespace HUDupdater
         private System.Windows.Forms.CrosshairBox crosshair8;
         private System.Windows.Forms.CrosshairBox crosshair7;
 
-        private System.Drawing.Text.PrivateFontCollection fonts = new System.Drawing.Text.PrivateFontCollection();
+        private System.Drawing.Text.PrivateFontCollection fonts;
 
         public CrosshairSelector()
         {
@@ -76,6 +76,7 @@ namespace HUDupdater
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.CloseButton = new System.Windows.Forms.Button();
             this.LinksPanel = new System.Windows.Forms.Panel();
             this.LinksBorderPanel = new System.Windows.Forms.Panel();

@@ -6,6 +6,7 @@ namespace System.Windows.Forms
     public class CrosshairBox : PictureBox
     {
         private bool outline;
+        private Font ownFont;
 
         public bool Outline
         {
@@ -18,20 +19,39 @@ namespace System.Windows.Forms
         }
 
         // The callers dispose the font they pass in, so the box keeps a font of its own: the installed font of
-        // that family where there is one (libgdiplus, under Mono, draws no glyphs of a private font), else a copy
+        // that family where there is one (libgdiplus, under Mono, draws no glyphs of a private font), else a copy;
+        // it disposes that font when it takes another one and when it is disposed
         public override Font Font
         {
             get { return base.Font; }
             set
             {
+                var oldFont = ownFont;
                 try
                 {
-                    base.Font = new Font(new FontFamily(value.FontFamily.Name), value.Size, value.Style, value.Unit);
+                    using (var installedFamily = new FontFamily(value.FontFamily.Name))
+                    {
+                        ownFont = new Font(installedFamily, value.Size, value.Style, value.Unit);
+                    }
                 }
                 catch
                 {
-                    base.Font = (Font)value.Clone();
+                    ownFont = (Font)value.Clone();
                 }
+                base.Font = ownFont;
+                if (oldFont != null)
+                {
+                    oldFont.Dispose();
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing && ownFont != null)
+            {
+                ownFont.Dispose();
             }
         }
 

@@ -222,7 +222,7 @@ namespace HUDupdater
             previewLabel.Location = CrosshairBox.Location;
             previewLabel.Size = CrosshairBox.Size;
             previewLabel.Text = source.shape;
-            previewLabel.Font = new Font(family, 43);
+            using (var font = new Font(family, 43)) previewLabel.Font = font;
             previewLabel.ForeColor = colorFrame.BackColor;
             previewLabel.Outline = outline2;
             previewLabel.Click += PickCrosshairShape_Click;
@@ -261,7 +261,7 @@ namespace HUDupdater
         #endregion
 
         FontFamily family;
-        PrivateFontCollection fonts = new PrivateFontCollection();
+        PrivateFontCollection fonts;
         List<Crosshair> tempCrosshairs = new List<Crosshair>();
         List<CrosshairFrame> crosshairFrames = new List<CrosshairFrame>();
 

@@ -210,7 +210,7 @@ namespace HUDupdater
             Config.HudFileName = _onlineHudFileName;
         }
 
-        public void HudDownloader()
+        public void UpdDownloader()
         {
             var saveFileTo = Path.Combine(Config.SettingsFolder, _onlineUpdFileName);
             if (!File.Exists(saveFileTo))

@@ -164,7 +164,7 @@ namespace HUDupdater
             try
             {
                 Directory.CreateDirectory(Config.SettingsFolder);
-                checker.HudDownloader();
+                checker.UpdDownloader();
                 Installer.ReplaceProgram(Path.Combine(Config.SettingsFolder, Config.UpdFileName), Application.ExecutablePath);
                 Process.Start(Application.ExecutablePath);
             }

@@ -64,9 +64,6 @@ namespace HUDupdater
                     _updaterDownloadLink = reader.ReadLine();
                 }
 
-                var hudRegex = new Regex(@"e.v.e HUD v\d\.\d{2}\.\w*", RegexOptions.IgnoreCase);
-                var updRegex = new Regex(@"HUD Updater v\d\.\d{1}\.\w*", RegexOptions.IgnoreCase);
-
                 Config.CurrentHudVersion = GetVersionFromName(_onlineHudFileName);
                 Config.CurrentUpdVersion = GetVersionFromName(_onlineUpdFileName);
 
@@ -234,7 +231,7 @@ namespace HUDupdater
                 if (!String.IsNullOrEmpty(regSteam))
                 {
                     var SteamLibRegex = "(?<=\")[^\"]*(?=\")";
-                    var Pathes = new List<string> {regSteam};
+                    var libraryPaths = new List<string> {regSteam};
                     using (StreamReader steamPath =
                         new StreamReader(regSteam + @"\steamapps\libraryfolders.vdf"))
                     {
@@ -250,7 +247,7 @@ namespace HUDupdater
                                     while (Regex.IsMatch(libraryPath, @"\\\\"))
                                         libraryPath = libraryPath.Replace(@"\\", @"\");
 
-                                    Pathes.Add(libraryPath);
+                                    libraryPaths.Add(libraryPath);
                                 }
                             }
                             catch
@@ -260,7 +257,7 @@ namespace HUDupdater
                         }
                     }
 
-                    foreach (var libraryPath in Pathes)
+                    foreach (var libraryPath in libraryPaths)
                     {
                         var tfPath = Path.Combine(libraryPath, @"steamapps\common\Team Fortress 2\");
                         if (Directory.Exists(tfPath))

@@ -47,7 +47,7 @@ namespace HUDupdater
         private System.Windows.Forms.BorderPictureBox UberPrim_ColorFrame;
         private System.Windows.Forms.Label UberPrim_Label;
         private System.Windows.Forms.Label UberSec_Label;
-        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.GroupBox CustomColors_GroupBox;
         private System.Windows.Forms.BorderPictureBox Healing_ColorFrame;
         private System.Windows.Forms.CheckBox Healing_CheckBox;
         private System.Windows.Forms.CheckBox Damage_CheckBox;
@@ -78,7 +78,7 @@ namespace HUDupdater
         private BackgroundWorker LoadingCrosshairs;
         private MyPanel Crosshair_separator;
         private ToolTip ResToolTip;
-        private TabPage Ovverides_Tab;
+        private TabPage Overrides_Tab;
         private GroupBox Overrides_GroupBox;
         private CheckBox BiggerChat_CheckBox;
         private CheckBox BiggerFonts_CheckBox;
@@ -986,7 +986,7 @@ namespace HUDupdater
             this.HUDUpdStrt_CheckBox = new System.Windows.Forms.CheckBox();
             this.CancelSettings_Button = new System.Windows.Forms.Button();
             this.SettingsTabControl = new System.Windows.Forms.TabControl();
-            this.Ovverides_Tab = new System.Windows.Forms.TabPage();
+            this.Overrides_Tab = new System.Windows.Forms.TabPage();
             this.Scoreboard_GroupBox = new System.Windows.Forms.GroupBox();
             this.Scoreboards_Label = new System.Windows.Forms.Label();
             this.Pipboy_ComboBox = new System.Windows.Forms.ComboBox();
@@ -1015,7 +1015,7 @@ namespace HUDupdater
             this.DamageSizeRadioButton2 = new System.Windows.Forms.RadioButton();
             this.HitmarkWrapper = new System.Windows.Forms.Panel();
             this.ColorsPage = new System.Windows.Forms.TabPage();
-            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.CustomColors_GroupBox = new System.Windows.Forms.GroupBox();
             this.UberSeparator = new System.Windows.Forms.Panel();
             this.DamageColor_ComboBox = new System.Windows.Forms.ComboBox();
             this.UberColors_Panel = new System.Windows.Forms.Panel();
@@ -1062,7 +1062,7 @@ namespace HUDupdater
             this.ResToolTip = new System.Windows.Forms.ToolTip(this.components);
             this.Updater_GroupBox.SuspendLayout();
             this.SettingsTabControl.SuspendLayout();
-            this.Ovverides_Tab.SuspendLayout();
+            this.Overrides_Tab.SuspendLayout();
             this.Scoreboard_GroupBox.SuspendLayout();
             this.Fixes_GroupBox.SuspendLayout();
             this.Overrides_GroupBox.SuspendLayout();
@@ -1070,7 +1070,7 @@ namespace HUDupdater
             this.DamLoc_GroupBox.SuspendLayout();
             this.FontSize_GroupBox.SuspendLayout();
             this.ColorsPage.SuspendLayout();
-            this.groupBox6.SuspendLayout();
+            this.CustomColors_GroupBox.SuspendLayout();
             this.UberColors_Panel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UberSec_ColorFrame)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UberPrim_ColorFrame)).BeginInit();
@@ -1199,7 +1199,7 @@ namespace HUDupdater
             // 
             // SettingsTabControl
             // 
-            this.SettingsTabControl.Controls.Add(this.Ovverides_Tab);
+            this.SettingsTabControl.Controls.Add(this.Overrides_Tab);
             this.SettingsTabControl.Controls.Add(this.DetailsPage);
             this.SettingsTabControl.Controls.Add(this.ColorsPage);
             this.SettingsTabControl.Controls.Add(this.CrosshairsPage);
@@ -1212,18 +1212,18 @@ namespace HUDupdater
             this.SettingsTabControl.TabIndex = 1;
             this.SettingsTabControl.SelectedIndexChanged += new System.EventHandler(this.SettingsTabControl_SelectedIndexChanged);
             // 
-            // Ovverides_Tab
+            // Overrides_Tab
             // 
-            this.Ovverides_Tab.Controls.Add(this.Scoreboard_GroupBox);
-            this.Ovverides_Tab.Controls.Add(this.Fixes_GroupBox);
-            this.Ovverides_Tab.Controls.Add(this.Overrides_GroupBox);
-            this.Ovverides_Tab.Location = new System.Drawing.Point(4, 22);
-            this.Ovverides_Tab.Name = "Ovverides_Tab";
-            this.Ovverides_Tab.Padding = new System.Windows.Forms.Padding(3);
-            this.Ovverides_Tab.Size = new System.Drawing.Size(502, 240);
-            this.Ovverides_Tab.TabIndex = 6;
-            this.Ovverides_Tab.Text = "Overrides";
-            this.Ovverides_Tab.UseVisualStyleBackColor = true;
+            this.Overrides_Tab.Controls.Add(this.Scoreboard_GroupBox);
+            this.Overrides_Tab.Controls.Add(this.Fixes_GroupBox);
+            this.Overrides_Tab.Controls.Add(this.Overrides_GroupBox);
+            this.Overrides_Tab.Location = new System.Drawing.Point(4, 22);
+            this.Overrides_Tab.Name = "Overrides_Tab";
+            this.Overrides_Tab.Padding = new System.Windows.Forms.Padding(3);
+            this.Overrides_Tab.Size = new System.Drawing.Size(502, 240);
+            this.Overrides_Tab.TabIndex = 6;
+            this.Overrides_Tab.Text = "Overrides";
+            this.Overrides_Tab.UseVisualStyleBackColor = true;
             // 
             // Scoreboard_GroupBox
             // 
@@ -1545,7 +1545,7 @@ namespace HUDupdater
             // 
             // ColorsPage
             // 
-            this.ColorsPage.Controls.Add(this.groupBox6);
+            this.ColorsPage.Controls.Add(this.CustomColors_GroupBox);
             this.ColorsPage.Location = new System.Drawing.Point(4, 22);
             this.ColorsPage.Name = "ColorsPage";
             this.ColorsPage.Padding = new System.Windows.Forms.Padding(3);
@@ -1554,23 +1554,23 @@ namespace HUDupdater
             this.ColorsPage.Text = "Colors";
             this.ColorsPage.UseVisualStyleBackColor = true;
             // 
-            // groupBox6
+            // CustomColors_GroupBox
             // 
-            this.groupBox6.Controls.Add(this.UberSeparator);
-            this.groupBox6.Controls.Add(this.DamageColor_ComboBox);
-            this.groupBox6.Controls.Add(this.UberColors_Panel);
-            this.groupBox6.Controls.Add(this.Uber_CheckBox);
-            this.groupBox6.Controls.Add(this.Healing_ColorFrame);
-            this.groupBox6.Controls.Add(this.Healing_CheckBox);
-            this.groupBox6.Controls.Add(this.Damage_CheckBox);
-            this.groupBox6.Controls.Add(this.Damage_ColorFrame);
-            this.groupBox6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
-            this.groupBox6.Location = new System.Drawing.Point(6, 9);
-            this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(488, 205);
-            this.groupBox6.TabIndex = 10;
-            this.groupBox6.TabStop = false;
-            this.groupBox6.Text = "Custom colors";
+            this.CustomColors_GroupBox.Controls.Add(this.UberSeparator);
+            this.CustomColors_GroupBox.Controls.Add(this.DamageColor_ComboBox);
+            this.CustomColors_GroupBox.Controls.Add(this.UberColors_Panel);
+            this.CustomColors_GroupBox.Controls.Add(this.Uber_CheckBox);
+            this.CustomColors_GroupBox.Controls.Add(this.Healing_ColorFrame);
+            this.CustomColors_GroupBox.Controls.Add(this.Healing_CheckBox);
+            this.CustomColors_GroupBox.Controls.Add(this.Damage_CheckBox);
+            this.CustomColors_GroupBox.Controls.Add(this.Damage_ColorFrame);
+            this.CustomColors_GroupBox.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
+            this.CustomColors_GroupBox.Location = new System.Drawing.Point(6, 9);
+            this.CustomColors_GroupBox.Name = "CustomColors_GroupBox";
+            this.CustomColors_GroupBox.Size = new System.Drawing.Size(488, 205);
+            this.CustomColors_GroupBox.TabIndex = 10;
+            this.CustomColors_GroupBox.TabStop = false;
+            this.CustomColors_GroupBox.Text = "Custom colors";
             // 
             // UberSeparator
             // 
@@ -2125,7 +2125,7 @@ namespace HUDupdater
             this.Updater_GroupBox.ResumeLayout(false);
             this.Updater_GroupBox.PerformLayout();
             this.SettingsTabControl.ResumeLayout(false);
-            this.Ovverides_Tab.ResumeLayout(false);
+            this.Overrides_Tab.ResumeLayout(false);
             this.Scoreboard_GroupBox.ResumeLayout(false);
             this.Scoreboard_GroupBox.PerformLayout();
             this.Fixes_GroupBox.ResumeLayout(false);
@@ -2139,8 +2139,8 @@ namespace HUDupdater
             this.FontSize_GroupBox.ResumeLayout(false);
             this.FontSize_GroupBox.PerformLayout();
             this.ColorsPage.ResumeLayout(false);
-            this.groupBox6.ResumeLayout(false);
-            this.groupBox6.PerformLayout();
+            this.CustomColors_GroupBox.ResumeLayout(false);
+            this.CustomColors_GroupBox.PerformLayout();
             this.UberColors_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UberSec_ColorFrame)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UberPrim_ColorFrame)).EndInit();

@@ -181,11 +181,11 @@ namespace HUDupdater
             tall_box.Minimum = tall_textBox.Minimum;
             tall_box.Text = source.tall;
             string size = source.font.ToLower();
-            bool outline2 = false;
+            bool outlined = false;
             size = size.Replace("crosshair", string.Empty);
             if (size.Contains("outline"))
             {
-                outline2 = true;
+                outlined = true;
                 size = size.Replace("outline", string.Empty);
             }
             size_box.Location = size_textBox.Location;
@@ -207,7 +207,7 @@ namespace HUDupdater
             outline.Location = outline_CheckBox.Location;
             outline.Size = outline_CheckBox.Size;
             outline.Text = outline_CheckBox.Text;
-            outline.Checked = outline2;
+            outline.Checked = outlined;
             outline.CheckedChanged += Outline_CheckedChanged;
             main.Controls.Add(outline);
             var colorFrame = target.colorFrame;
@@ -224,7 +224,7 @@ namespace HUDupdater
             previewLabel.Text = source.shape;
             using (var font = new Font(family, 43)) previewLabel.Font = font;
             previewLabel.ForeColor = colorFrame.BackColor;
-            previewLabel.Outline = outline2;
+            previewLabel.Outline = outlined;
             previewLabel.Click += PickCrosshairShape_Click;
             main.Controls.Add(previewLabel);
             var remove = target.remove;
@@ -465,13 +465,13 @@ namespace HUDupdater
 
         private void PickColor_Click(Object sender, EventArgs e)
         {
-            var updater = sender as BorderPictureBox;
-            using (ColorPicker.ColorPicker picker = new ColorPicker.ColorPicker(updater.BackColor))
+            var colorFrame = sender as BorderPictureBox;
+            using (ColorPicker.ColorPicker picker = new ColorPicker.ColorPicker(colorFrame.BackColor))
             {
                 if(picker.ShowDialog() == DialogResult.OK)
                 {
-                    updater.BackColor = picker.PrimaryColor;
-                    if (updater == Damage_ColorFrame)
+                    colorFrame.BackColor = picker.PrimaryColor;
+                    if (colorFrame == Damage_ColorFrame)
                         DamageColor_ComboBox.SelectedIndex = -1;
                 }
             }

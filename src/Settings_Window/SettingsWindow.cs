@@ -537,7 +537,7 @@ namespace HUDupdater
         {
             int width = Screen.PrimaryScreen.Bounds.Width, height = Screen.PrimaryScreen.Bounds.Height;
             bool widescreen = false;
-            if ((double)width / (double)height > 1.5) widescreen = true;
+            if ((double)width / height > 1.5) widescreen = true;
             if ((!WidescreenDisabled_CheckBox.Checked && widescreen) ||
                  WidescreenDisabled_CheckBox.Checked && !widescreen)
             {
@@ -586,8 +586,7 @@ namespace HUDupdater
         {
             string selectedRes = Resolution_ComboBox.Text;
             CrosshairResolution resolution = cfg.Resolutions.Find(x => x.res == selectedRes);
-            CrosshairProperties properties = resolution.crosshairs.Find(x => x.name == name);
-            return properties;
+            return resolution.crosshairs.Find(x => x.name == name);
         }
 
         private class Item
@@ -847,14 +846,12 @@ namespace HUDupdater
 
         private string DownloadNewCfgPartial(string link)
         {
-            HttpWebRequest wbreq = (HttpWebRequest)HttpWebRequest.Create(link);
-            wbreq.Timeout = 3000;
-            wbreq.AddRange(0, 99);
-            string data;
-            using (WebResponse response = wbreq.GetResponse())
+            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(link);
+            request.Timeout = 3000;
+            request.AddRange(0, 99);
+            using (WebResponse response = request.GetResponse())
             using (StreamReader sr = new StreamReader(response.GetResponseStream()))
-                data = sr.ReadToEnd();
-            return data;
+                return sr.ReadToEnd();
         }
 
         private void DownloadNewCfg(string link, string output)
@@ -878,7 +875,6 @@ namespace HUDupdater
                 using (StreamReader sr = new StreamReader(file))
                 using (XmlReader reader = XmlReader.Create(sr, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                 {
-                    cfg = null;
                     cfg = (CrosshairsConfig)serializer.Deserialize(reader);
                 }
             }
@@ -892,11 +888,10 @@ namespace HUDupdater
         private void LoadingCrosshairs_DoWork(object sender, DoWorkEventArgs e)
         {
             string cfgPath = Path.Combine(Config.SettingsFolder, "crosshairs.xml");
-            if (cfg.Resolutions.Count == 0)
-                if (File.Exists(cfgPath)) if (cfg.Resolutions.Count == 0)
-                    {
-                        LoadCfg(cfgPath);
-                    }
+            if (cfg.Resolutions.Count == 0 && File.Exists(cfgPath))
+            {
+                LoadCfg(cfgPath);
+            }
             try
             {
                 if (!_crosshairsCfgDownloaded)
